@@ -1,0 +1,245 @@
+// Stand-in for the planetarium program's adaptor server, which can't be had here. Start()
+// registers one class factory per class of the interop library with the COM class registry
+// stand-in (stubs/ole32), so that `new RASCOMTheSky6Class()` and the others reach the managed
+// classes of this folder. All of them share one state: the catalogue that AddObject fills, site
+// and time, the chart view, one telescope and one dome. Nothing is built in: every answer is
+// computed from what the calls set. The work of a device or a renderer is not rebuilt: such
+// calls are only recorded, and the next state-reporting text shows them.
+namespace AdaptorServer {
+    using System;
+    using System.Collections.Generic;
+    using System.Globalization;
+    using System.Linq;
+    using System.Runtime.InteropServices;
+
+    public static class Server {
+        static readonly object StartLock = new object();
+        static bool registered;
+        static State state;
+
+        /// <summary>
+        /// Starts the server: registers the class factories once. A second call while it runs
+        /// does nothing; after a Quit it starts again with a new state.
+        /// </summary>
+        public static void Start() {
+            lock (StartLock) {
+                if (state == null) {
+                    state = new State();
+                }
+                if (registered) {
+                    return;
+                }
+                Register<THESKYXADAPTORLib.RASCOMTheSky6Class>(() => new RASCOMTheSky6());
+                registered = true;
+            }
+        }
+
+        /// <summary>Adds an object to the catalogue, at its J2000 position; a known name is replaced.</summary>
+        public static void AddObject(string name, double raHours, double decDegrees, double magnitude) {
+            State live = Live;
+            live.Catalogue.RemoveAll(o => string.Equals(o.Name, name, StringComparison.OrdinalIgnoreCase));
+            live.Catalogue.Add(new CatalogueObject { Name = name, Ra = raHours, Dec = decDegrees, Magnitude = magnitude });
+        }
+
+        /// <summary>The running server's state; every call on a stopped server fails.</summary>
+        internal static State Live {
+            get {
+                State live = state;
+                if (live == null) {
+                    throw Fail("The server is not running.");
+                }
+                return live;
+            }
+        }
+
+        internal static void Check() {
+            Live.GetHashCode();
+        }
+
+        internal static void Quit() {
+            state = null;
+        }
+
+        internal static COMException Fail(string message) {
+            return new COMException(message, unchecked((int)0x80004005));
+        }
+
+        [DllImport("ole32.dll")]
+        static extern int CoRegisterClassObject(ref Guid classId, [MarshalAs(UnmanagedType.IUnknown)] object factory, int context, int flags, out int cookie);
+
+        static void Register<TClass>(Func<object> create) {
+            Guid classId = typeof(TClass).GUID;
+            int cookie;
+            Marshal.ThrowExceptionForHR(CoRegisterClassObject(ref classId, new ClassFactory(create), 1, 1, out cookie));
+        }
+    }
+
+    [ComImport]
+    [Guid("00000001-0000-0000-C000-000000000046")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    interface IClassFactory {
+        [PreserveSig]
+        int CreateInstance(IntPtr outer, ref Guid iid, out IntPtr ppv);
+
+        [PreserveSig]
+        int LockServer(bool locked);
+    }
+
+    sealed class ClassFactory : IClassFactory {
+        readonly Func<object> create;
+
+        internal ClassFactory(Func<object> create) {
+            this.create = create;
+        }
+
+        public int CreateInstance(IntPtr outer, ref Guid iid, out IntPtr ppv) {
+            ppv = IntPtr.Zero;
+            try {
+                Server.Check();
+                IntPtr unknown = Marshal.GetIUnknownForObject(create());
+                int result = Marshal.QueryInterface(unknown, ref iid, out ppv);
+                Marshal.Release(unknown);
+                return result;
+            }
+            catch (Exception e) {
+                return e.HResult;
+            }
+        }
+
+        public int LockServer(bool locked) {
+            return 0;
+        }
+    }
+
+    internal sealed class CatalogueObject {
+        internal string Name;
+        internal double Ra;
+        internal double Dec;
+        internal double Magnitude;
+    }
+
+    internal sealed class Telescope {
+        internal const int BelowHorizon = 1;
+
+        internal bool Connected;
+        internal double Ra;
+        internal double Dec;
+        internal bool Tracking;
+        internal double RaRate;
+        internal double DecRate;
+        internal double ParkAz;
+        internal double ParkAlt;
+        internal int LastSlewError;
+    }
+
+    internal sealed class State {
+        internal readonly List<CatalogueObject> Catalogue = new List<CatalogueObject>();
+        readonly List<string> calls = new List<string>();
+
+        // Time and site: set by SetWhenWhere; until then the clock's time at 0° N, 0° E.
+        internal double JulianDate = Astronomy.JulianDate(DateTime.UtcNow);
+        internal int DstOption;
+        internal string Location = "";
+        internal double Longitude;
+        internal double Latitude;
+        internal double TimeZone;
+        internal double Elevation;
+
+        // The chart view, in J2000 coordinates, shown alike by every class.
+        internal double ViewRa;
+        internal double ViewDec;
+        internal double ViewFov = 90;
+        internal double ViewRotation;
+        internal int Width = 800;
+        internal int Height = 600;
+
+        // The one telescope and the one dome.
+        internal readonly Telescope Telescope = new Telescope();
+        internal bool DomeConnected;
+        internal bool DomeCoupled;
+        internal double DomeAz;
+
+        internal CatalogueObject Find(string name) {
+            CatalogueObject found = Catalogue.FirstOrDefault(o => string.Equals(o.Name, name, StringComparison.OrdinalIgnoreCase));
+            if (found == null) {
+                throw Server.Fail("Unknown object: " + name);
+            }
+            return found;
+        }
+
+        internal double LocalSiderealTime {
+            get { return Astronomy.Normalize(Astronomy.SiderealTime(JulianDate) + Longitude / 15, 24); }
+        }
+
+        /// <summary>Azimuth and altitude of a position of date, for the site and time.</summary>
+        internal double[] ToHorizontal(double ra, double dec) {
+            return Astronomy.ToHorizontal(ra, dec, Latitude, LocalSiderealTime);
+        }
+
+        internal double[] ToEquatorial(double az, double alt) {
+            return Astronomy.ToEquatorial(az, alt, Latitude, LocalSiderealTime);
+        }
+
+        internal double[] OfDate(CatalogueObject o) {
+            return Astronomy.Precess(o.Ra, o.Dec, JulianDate, true);
+        }
+
+        /// <summary>The telescope, which must be connected.</summary>
+        internal Telescope ConnectedTelescope {
+            get {
+                if (!Telescope.Connected) {
+                    throw Server.Fail("The telescope is not connected.");
+                }
+                return Telescope;
+            }
+        }
+
+        internal void CheckDome() {
+            if (!DomeConnected) {
+                throw Server.Fail("The dome is not connected.");
+            }
+        }
+
+        internal double[] TelescopeHorizontal {
+            get { return ToHorizontal(Telescope.Ra, Telescope.Dec); }
+        }
+
+        /// <summary>
+        /// Slews the connected telescope to a position of date; the slew completes at once. A
+        /// target below the horizon is refused with a slew error. A coupled dome follows.
+        /// </summary>
+        internal void SlewTelescope(double ra, double dec) {
+            Telescope telescope = ConnectedTelescope;
+            if (ToHorizontal(ra, dec)[1] < 0) {
+                telescope.LastSlewError = Telescope.BelowHorizon;
+                throw Server.Fail("Slew refused: the target is below the horizon.");
+            }
+            telescope.LastSlewError = 0;
+            MoveTelescope(ra, dec);
+        }
+
+        internal void MoveTelescope(double ra, double dec) {
+            Telescope.Ra = Astronomy.Normalize(ra, 24);
+            Telescope.Dec = dec;
+            if (DomeCoupled) {
+                DomeAz = TelescopeHorizontal[0];
+            }
+        }
+
+        /// <summary>Records a call whose work is a device's or a renderer's.</summary>
+        internal void Record(string call) {
+            calls.Add(call);
+        }
+
+        /// <summary>The calls recorded since the last state-reporting text, which this empties.</summary>
+        internal string TakeCalls() {
+            string text = string.Join(", ", calls);
+            calls.Clear();
+            return text;
+        }
+
+        internal static string Format(double value) {
+            return value.ToString("0.######", CultureInfo.InvariantCulture);
+        }
+    }
+}
