@@ -23,6 +23,16 @@ static class Program {
             Console.WriteLine("{0,-9} J2000 {1,9:F5}h {2,9:F4}°  of date {3,9:F5}h {4,9:F4}°  az {5,8:F3}° alt {6,8:F3}°",
                 name, ra2000, dec2000, raNow, decNow, sky.get_dObjectAz(), sky.get_dObjectAlt());
         }
+
+        RASCOMTeleClass telescope = new RASCOMTeleClass();
+        telescope.Connect();
+        sky.GetObjectRaDec("Vega");
+        telescope.SlewToRaDec(sky.get_dObjectRa(), sky.get_dObjectDec(), "Vega");
+        telescope.GetRaDec();
+        telescope.GetAzAlt();
+        Console.WriteLine("Telescope on Vega: RA {0:F5}h Dec {1:F4}°  az {2:F3}° alt {3:F3}°",
+            telescope.get_dRA(), telescope.get_dDec(), telescope.get_dAz(), telescope.get_dAlt());
+        telescope.Disconnect();
         sky.Disconnect();
     }
 }

@@ -20,7 +20,7 @@ public class RASCOMTheSky6Tests : ServerTest {
         Assert.Equal(18.6299, sky.get_dObjectRa(), 3);
         Assert.Equal(38.8067, sky.get_dObjectDec(), 3);
 
-        // Local sidereal time 16.06 h: Vega 2.57 h east of the meridian, high in the east.
+        // Local sidereal time 16.02 h: Vega 2.61 h east of the meridian, high in the east.
         sky.GetObjectAzAlt("Vega");
         Assert.Equal(99.56, sky.get_dObjectAz(), 1);
         Assert.Equal(60.11, sky.get_dObjectAlt(), 1);
@@ -42,7 +42,7 @@ public class RASCOMTheSky6Tests : ServerTest {
         Assert.Equal(12, new RASCOMTheSky6Class().get_dScreenFOV());
         Assert.Equal(30, sky.get_dScreenRotation());
 
-        // Twelve sidereal hours later Vega is 9.43 h west of the meridian, low in the north.
+        // Twelve sidereal hours later Vega is 9.39 h west of the meridian, low in the north.
         sky.SetWhenWhere(JulianDate + 0.5 / 1.00273790935, 0, 0, "Greenwich", 0, Latitude, 0, 46);
         sky.GetObjectAzAlt("Vega");
         Assert.Equal(6.5, sky.get_dObjectAlt(), 1);

@@ -37,6 +37,7 @@ namespace AdaptorServer {
         }
 
         public void Abort() {
+            // Slews complete at once, so there is never one to stop.
             Server.Live.Record("Abort");
         }
 
@@ -151,11 +152,7 @@ namespace AdaptorServer {
         }
 
         public void SetTelescopeParkPosition() {
-            State live = Server.Live;
-            Telescope telescope = live.ConnectedTelescope;
-            double[] horizontal = live.TelescopeHorizontal;
-            telescope.ParkAz = horizontal[0];
-            telescope.ParkAlt = horizontal[1];
+            Server.Live.SetParkPosition();
         }
 
         public double get_dObjectAz() {

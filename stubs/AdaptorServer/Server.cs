@@ -30,6 +30,10 @@ namespace AdaptorServer {
                     return;
                 }
                 Register<THESKYXADAPTORLib.RASCOMTheSky6Class>(() => new RASCOMTheSky6());
+                Register<THESKYXADAPTORLib.Raven6Class>(() => new Raven6());
+                Register<THESKYXADAPTORLib.RASServerApp6Class>(() => new RASServerApp6());
+                Register<THESKYXADAPTORLib.RASCOMTeleClass>(() => new RASCOMTele());
+                Register<THESKYXADAPTORLib.DirectGuide6Class>(() => new DirectGuide6());
                 registered = true;
             }
         }
@@ -44,16 +48,15 @@ namespace AdaptorServer {
         /// <summary>The running server's state; every call on a stopped server fails.</summary>
         internal static State Live {
             get {
-                State live = state;
-                if (live == null) {
-                    throw Fail("The server is not running.");
-                }
-                return live;
+                Check();
+                return state;
             }
         }
 
         internal static void Check() {
-            Live.GetHashCode();
+            if (state == null) {
+                throw Fail("The server is not running.");
+            }
         }
 
         internal static void Quit() {
@@ -130,6 +133,11 @@ namespace AdaptorServer {
         internal double ParkAz;
         internal double ParkAlt;
         internal int LastSlewError;
+        internal int Asynchronous;
+        internal int Axis;
+        internal double[] PecArray = new double[0];
+        internal int PecOn;
+        internal int PecRatio;
     }
 
     internal sealed class State {
@@ -187,10 +195,14 @@ namespace AdaptorServer {
         /// <summary>The telescope, which must be connected.</summary>
         internal Telescope ConnectedTelescope {
             get {
-                if (!Telescope.Connected) {
-                    throw Server.Fail("The telescope is not connected.");
-                }
+                CheckTelescope();
                 return Telescope;
+            }
+        }
+
+        internal void CheckTelescope() {
+            if (!Telescope.Connected) {
+                throw Server.Fail("The telescope is not connected.");
             }
         }
 
@@ -226,6 +238,22 @@ namespace AdaptorServer {
             }
         }
 
+        internal void SetParkPosition() {
+            ConnectedTelescope.ParkAz = TelescopeHorizontal[0];
+            Telescope.ParkAlt = TelescopeHorizontal[1];
+        }
+
+        /// <summary>The state of the telescope and the dome, and the calls recorded since the last report.</summary>
+        internal string Report() {
+            Telescope t = Telescope;
+            double[] horizontal = TelescopeHorizontal;
+            return string.Format(CultureInfo.InvariantCulture,
+                "Telescope {0}: RA {1:0.######} h, Dec {2:0.######}°, Az {3:0.######}°, Alt {4:0.######}°; tracking {5} at {6}, {7}; park Az {8:0.######}°, Alt {9:0.######}°; PEC {10}, ratio {11}, {12} entries; Dome {13}{14}, Az {15:0.######}°; calls: {16}",
+                t.Connected ? "connected" : "not connected", t.Ra, t.Dec, horizontal[0], horizontal[1], t.Tracking ? "on" : "off", t.RaRate, t.DecRate,
+                t.ParkAz, t.ParkAlt, t.PecOn != 0 ? "on" : "off", t.PecRatio, t.PecArray.Length,
+                DomeConnected ? "connected" : "not connected", DomeCoupled ? ", coupled" : "", DomeAz, TakeCalls());
+        }
+
         /// <summary>Records a call whose work is a device's or a renderer's.</summary>
         internal void Record(string call) {
             calls.Add(call);
@@ -238,8 +266,5 @@ namespace AdaptorServer {
             return text;
         }
 
-        internal static string Format(double value) {
-            return value.ToString("0.######", CultureInfo.InvariantCulture);
-        }
     }
 }
