@@ -34,6 +34,12 @@ namespace AdaptorServer {
                 Register<THESKYXADAPTORLib.RASServerApp6Class>(() => new RASServerApp6());
                 Register<THESKYXADAPTORLib.RASCOMTeleClass>(() => new RASCOMTele());
                 Register<THESKYXADAPTORLib.DirectGuide6Class>(() => new DirectGuide6());
+                Register<THESKYXADAPTORLib.StarChart6Class>(() => new StarChart6());
+                Register<THESKYXADAPTORLib.ObjectInformation6Class>(() => new ObjectInformation6(new List<CatalogueObject>()));
+                Register<THESKYXADAPTORLib.DataWizard6Class>(() => new DataWizard6());
+                Register<THESKYXADAPTORLib.AllMPL6Class>(() => new AllMPL6());
+                Register<THESKYXADAPTORLib.MyFOVs6Class>(() => new MyFOVs6());
+                Register<THESKYXADAPTORLib.ImageLink36Class>(() => new ImageLink36());
                 registered = true;
             }
         }
@@ -65,6 +71,15 @@ namespace AdaptorServer {
 
         internal static COMException Fail(string message) {
             return new COMException(message, unchecked((int)0x80004005));
+        }
+
+        /// <summary>The lines of a file the caller names; a missing file is a failure.</summary>
+        internal static string[] ReadLines(string path) {
+            Check();
+            if (!System.IO.File.Exists(path)) {
+                throw Fail("File not found: " + path);
+            }
+            return System.IO.File.ReadAllLines(path).Where(line => line.Trim().Length > 0).ToArray();
         }
 
         [DllImport("ole32.dll")]
@@ -161,6 +176,12 @@ namespace AdaptorServer {
         internal int Width = 800;
         internal int Height = 600;
 
+        // The chart's document and display properties, and the field-of-view indicators.
+        internal readonly Dictionary<int, object> DocumentProperties = new Dictionary<int, object>();
+        internal readonly Dictionary<string, object> DisplayProperties = new Dictionary<string, object>();
+        internal readonly List<string> FovNames = new List<string>();
+        internal readonly Dictionary<string, object> FovProperties = new Dictionary<string, object>();
+
         // The one telescope and the one dome.
         internal readonly Telescope Telescope = new Telescope();
         internal bool DomeConnected;
@@ -186,6 +207,31 @@ namespace AdaptorServer {
 
         internal double[] ToEquatorial(double az, double alt) {
             return Astronomy.ToEquatorial(az, alt, Latitude, LocalSiderealTime);
+        }
+
+        /// <summary>
+        /// Chart pixel of a J2000 position: a gnomonic projection about the view's centre, its
+        /// width the field of view, north up and east left before the rotation.
+        /// </summary>
+        internal double[] ToChartXY(double ra, double dec) {
+            double[] plane = Astronomy.Project(ra, dec, ViewRa, ViewDec);
+            double r = ViewRotation * Math.PI / 180, scale = Width / ViewFov;
+            double east = plane[0] * Math.Cos(r) - plane[1] * Math.Sin(r);
+            double north = plane[0] * Math.Sin(r) + plane[1] * Math.Cos(r);
+            return new[] { Width / 2.0 - east * scale, Height / 2.0 - north * scale, plane[2] };
+        }
+
+        internal double[] FromChartXY(double x, double y) {
+            double r = ViewRotation * Math.PI / 180, scale = Width / ViewFov;
+            double east = (Width / 2.0 - x) / scale, north = (Height / 2.0 - y) / scale;
+            return Astronomy.Unproject(east * Math.Cos(r) + north * Math.Sin(r), north * Math.Cos(r) - east * Math.Sin(r), ViewRa, ViewDec);
+        }
+
+        internal CatalogueObject Nearest(double ra, double dec) {
+            if (Catalogue.Count == 0) {
+                throw Server.Fail("The catalogue is empty.");
+            }
+            return Catalogue.OrderBy(o => Astronomy.Separation(ra, dec, o.Ra, o.Dec)).First();
         }
 
         internal double[] OfDate(CatalogueObject o) {
