@@ -40,6 +40,8 @@ namespace AdaptorServer {
                 Register<THESKYXADAPTORLib.AllMPL6Class>(() => new AllMPL6());
                 Register<THESKYXADAPTORLib.MyFOVs6Class>(() => new MyFOVs6());
                 Register<THESKYXADAPTORLib.ImageLink36Class>(() => new ImageLink36());
+                Register<THESKYXADAPTORLib.Utils6Class>(() => new Utils6());
+                Register<THESKYXADAPTORLib.Web6Class>(() => new Web6());
                 registered = true;
             }
         }
