@@ -69,7 +69,7 @@ namespace AdaptorServer {
         public void Open() {
             State live = Server.Live;
             foreach (string line in Server.ReadLines(path)) {
-                string[] words = line.Split(new[] { ' ' }, 8);
+                string[] words = line.Split(' ');
                 switch (words[0]) {
                     case "View":
                         double[] view = words.Skip(1).Select(w => double.Parse(w, CultureInfo.InvariantCulture)).ToArray();

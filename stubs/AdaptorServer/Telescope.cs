@@ -17,7 +17,8 @@ namespace AdaptorServer {
         public void SlewDomeToTelescope() {
             State live = Server.Live;
             live.CheckDome();
-            live.DomeAz = live.ToHorizontal(live.ConnectedTelescope.Ra, live.Telescope.Dec)[0];
+            live.CheckTelescope();
+            live.DomeAz = live.TelescopeHorizontal[0];
         }
     }
 
@@ -86,10 +87,6 @@ namespace AdaptorServer {
 
         public void SlewToAzAlt(double dAz, double dAlt, string lpszObjectName) {
             State live = Server.Live;
-            if (dAlt < 0) {
-                live.ConnectedTelescope.LastSlewError = Telescope.BelowHorizon;
-                throw Server.Fail("Slew refused: the target is below the horizon.");
-            }
             double[] equatorial = live.ToEquatorial(dAz, dAlt);
             live.SlewTelescope(equatorial[0], equatorial[1]);
         }
