@@ -83,6 +83,11 @@ namespace AdaptorServer {
             return new[] { Normalize((Math.Atan2(a, b) + (toDate ? z : -zeta)) / Rad / 15, 24), Math.Asin(c) / Rad };
         }
 
+        /// <summary>Hours of RA that an eastward step of so many degrees on the sky spans at a declination.</summary>
+        internal static double RaHoursEast(double degrees, double dec) {
+            return degrees / 15 / Math.Cos(dec * Rad);
+        }
+
         internal static double Separation(double ra1, double dec1, double ra2, double dec2) {
             double d1 = dec1 * Rad, d2 = dec2 * Rad, dra = (ra2 - ra1) * 15 * Rad;
             double x = Math.Cos(d1) * Math.Sin(d2) - Math.Sin(d1) * Math.Cos(d2) * Math.Cos(dra);

@@ -287,8 +287,10 @@ namespace AdaptorServer {
         }
 
         internal void SetParkPosition() {
-            ConnectedTelescope.ParkAz = TelescopeHorizontal[0];
-            Telescope.ParkAlt = TelescopeHorizontal[1];
+            CheckTelescope();
+            double[] horizontal = TelescopeHorizontal;
+            Telescope.ParkAz = horizontal[0];
+            Telescope.ParkAlt = horizontal[1];
         }
 
         /// <summary>The state of the telescope and the dome, and the calls recorded since the last report.</summary>

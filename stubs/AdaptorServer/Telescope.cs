@@ -109,7 +109,7 @@ namespace AdaptorServer {
             State live = Server.Live;
             Telescope telescope = live.ConnectedTelescope;
             double degrees = dJogAmtInMins / 60;
-            double raHours = degrees / 15 / Math.Cos(telescope.Dec * Math.PI / 180);
+            double raHours = Astronomy.RaHoursEast(degrees, telescope.Dec);
             switch ((lpszDirection ?? "").Trim().ToUpperInvariant()) {
                 case "N": live.MoveTelescope(telescope.Ra, telescope.Dec + degrees); break;
                 case "S": live.MoveTelescope(telescope.Ra, telescope.Dec - degrees); break;
@@ -270,7 +270,7 @@ namespace AdaptorServer {
         public void MoveTelescope(double dXArcSecs, double dYArcSecs) {
             State live = Server.Live;
             Telescope telescope = live.ConnectedTelescope;
-            double raHours = dXArcSecs / 3600 / 15 / Math.Cos(telescope.Dec * Math.PI / 180);
+            double raHours = Astronomy.RaHoursEast(dXArcSecs / 3600, telescope.Dec);
             live.MoveTelescope(telescope.Ra + raHours, telescope.Dec + dYArcSecs / 3600);
         }
 

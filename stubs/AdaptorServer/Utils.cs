@@ -188,8 +188,8 @@ namespace AdaptorServer {
                 case 2: live.ViewFov *= 2; break;
                 case 3: live.ViewDec = Math.Min(90, live.ViewDec + step); break;
                 case 4: live.ViewDec = Math.Max(-90, live.ViewDec - step); break;
-                case 5: live.ViewRa = Astronomy.Normalize(live.ViewRa + step / 15 / Math.Cos(live.ViewDec * Math.PI / 180), 24); break;
-                case 6: live.ViewRa = Astronomy.Normalize(live.ViewRa - step / 15 / Math.Cos(live.ViewDec * Math.PI / 180), 24); break;
+                case 5: live.ViewRa = Astronomy.Normalize(live.ViewRa + Astronomy.RaHoursEast(step, live.ViewDec), 24); break;
+                case 6: live.ViewRa = Astronomy.Normalize(live.ViewRa - Astronomy.RaHoursEast(step, live.ViewDec), 24); break;
                 default: throw Server.Fail("Unknown chart command: " + (int)Cmd);
             }
             List<string> lines = new List<string> {
