@@ -77,6 +77,11 @@ public class TelescopeTests : ServerTest {
         Assert.Equal(18.63 + 0.5 / 15 / Math.Cos(38.81 * Math.PI / 180), Position()[0], 9);
         tele.Jog(30, "W");
         Assert.Equal(new[] { 18.63, 38.81 }, Position());
+        // Thirty minutes of arc north from Dec 89.9° cross the pole: Dec 89.6°, 12 hours round.
+        tele.Sync(18.63, 89.9, "near the pole");
+        tele.Jog(30, "N");
+        Assert.Equal(6.63, Position()[0], 9);
+        Assert.Equal(89.6, Position()[1], 9);
 
         tele.SlewToAzAlt(180, 30, "south");
         tele.GetAzAlt();

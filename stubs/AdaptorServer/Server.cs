@@ -278,7 +278,12 @@ namespace AdaptorServer {
             MoveTelescope(ra, dec);
         }
 
+        /// <summary>Moves the telescope; a move past a pole comes down its other side, 12 hours round in RA.</summary>
         internal void MoveTelescope(double ra, double dec) {
+            if (Math.Abs(dec) > 90) {
+                dec = Math.Sign(dec) * 180 - dec;
+                ra += 12;
+            }
             Telescope.Ra = Astronomy.Normalize(ra, 24);
             Telescope.Dec = dec;
             if (DomeCoupled) {
