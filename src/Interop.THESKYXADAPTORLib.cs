@@ -147,9 +147,10 @@ namespace THESKYXADAPTORLib
     }
 
     /// <summary>
-    /// The runtime binds each extern member of this class to the COM object through its DispId, so
-    /// the DispId values must match the server's type library. Renumbering or reordering them sends
-    /// calls to the wrong member.
+    /// The runtime binds each extern member of this class to the COM object through the vtable
+    /// slot of the IAllMPL member it implements, and late-bound callers use the DispId, so both
+    /// must match the server's type library. Renumbering the DispIds or reordering IAllMPL's
+    /// members sends calls to the wrong member.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]

@@ -15,9 +15,9 @@ namespace THESKYXADAPTORLib {
     public class RASCOMTheSky6Class : TheSky6Library.ITheSkyRASCOMTheSky, RASCOMTheSky6, _IRASCOMTheSky6Events_Event {
         
         /// <summary>
-        /// Every member is an extern InternalCall forwarded to COM by dispatch ID; the DispId, not
-        /// the method name or order, selects the call, so changing one rebinds the member to a
-        /// different operation.
+        /// Every member is an extern InternalCall forwarded to COM through the ITheSkyRASCOMTheSky
+        /// member it implements, at that member's vtable slot; late-bound callers select it by its
+        /// DispId instead, so both must stay as the server's type library has them.
         /// </summary>
         [DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -136,8 +136,8 @@ namespace THESKYXADAPTORLib {
         public virtual extern void AutoMap();
         
         /// <summary>
-        /// Dome operations are separate calls; CoupleDome and SlewDomeToTelescope on Raven6Class
-        /// act on the dome this connects.
+        /// Dome operations are separate calls; CoupleDome below and SlewDomeToTelescope on
+        /// Raven6Class act on the dome this connects.
         /// </summary>
         [DispIdAttribute(24)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -3,8 +3,8 @@ namespace THESKYXADAPTORLib {
     
     
     /// <summary>
-    /// Telescope control wrapper; like the other classes here, calls are routed by DispId to the
-    /// registered COM object.
+    /// Telescope control wrapper; like the other classes here, calls are routed through the
+    /// vtable of the interface each member implements, IRaven, to the registered COM object.
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("09BF9C59-2619-43A3-AF5B-0904EFD3DF27")]
