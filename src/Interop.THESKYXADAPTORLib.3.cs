@@ -9,7 +9,7 @@ namespace THESKYXADAPTORLib {
     /// member, and the members have no C# bodies.
     /// </summary>
     [Guid("18CD8C34-DB06-46C9-B3E3-792C16C97DB3")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("THESKYXADAPTORLib._IMyFOVs6Events\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -22,7 +22,7 @@ namespace THESKYXADAPTORLib {
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [SpecialName]
         public virtual extern object get_Property([In][MarshalAs(UnmanagedType.BStr)] string DectorName, [In][ComAliasName("TheSky6Library.skMyFOVElement")] skMyFOVElement Element, [In][ComAliasName("TheSky6Library.skMyFOVProperty")] skMyFOVProperty Prop);
         /// <summary>
@@ -31,7 +31,7 @@ namespace THESKYXADAPTORLib {
         /// </summary>
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [SpecialName]
         public virtual extern void set_Property([In][MarshalAs(UnmanagedType.BStr)] string DectorName, [In][ComAliasName("TheSky6Library.skMyFOVElement")] skMyFOVElement Element, [In][ComAliasName("TheSky6Library.skMyFOVProperty")] skMyFOVProperty Prop, [In][MarshalAs(UnmanagedType.Struct)] object pVal);
         /// <summary>
@@ -40,20 +40,20 @@ namespace THESKYXADAPTORLib {
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int get_Count();
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern string get_Name([In] int Index);
         /// <summary>
         /// Parameter names are generated placeholders from the type library. The three enum
         /// arguments are passed through unchanged.
         /// </summary>
         [DispId(4)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Fill([In][ComAliasName("TheSky6Library.skMyFOVReferenceFrame")] skMyFOVReferenceFrame __MIDL_0010, [In][ComAliasName("TheSky6Library.skMyFOVShape")] skMyFOVShape __MIDL_0011, [In][ComAliasName("TheSky6Library.skMyFOVElement")] skMyFOVElement __MIDL_0012);
     }
@@ -63,7 +63,7 @@ namespace THESKYXADAPTORLib {
     /// entry chosen through Index.
     /// </summary>
     [Guid("64FA1E44-730D-4B94-BA97-5CFE476BEDDF")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("THESKYXADAPTORLib._IObjectInformation6Events\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -80,7 +80,7 @@ namespace THESKYXADAPTORLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
         [DispId(2)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern int get_Address();
         /// <summary>
         /// The result is an int used as a COM boolean flag for whether the selector has meaning for
@@ -118,7 +118,7 @@ namespace THESKYXADAPTORLib {
     /// before the motion, tracking and PEC calls.
     /// </summary>
     [Guid("237714A7-F89D-4C10-B966-53FEF48A36B6")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("THESKYXADAPTORLib._IRASCOMTeleEvents\0\0")]
     [ComImport]
@@ -252,7 +252,7 @@ namespace THESKYXADAPTORLib {
         [DispId(36)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FindHome();
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(37)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
@@ -263,13 +263,13 @@ namespace THESKYXADAPTORLib {
         /// </summary>
         [SpecialName]
         [DispId(38)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("TheSky6Library.SkAxis")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern SkAxis get_Axis();
         [SpecialName]
         [DispId(38)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Axis([In][ComAliasName("TheSky6Library.SkAxis")] SkAxis pVal);
         /// <summary>
@@ -277,42 +277,42 @@ namespace THESKYXADAPTORLib {
         /// decided by the adaptor, not by this signature.
         /// </summary>
         [DispId(39)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [SpecialName]
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object get_PECArray();
         [SpecialName]
         [DispId(39)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_PECArray([In][MarshalAs(UnmanagedType.Struct)] object pVal);
         [DispId(40)]
         [SpecialName]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_PECOn();
         [SpecialName]
         [DispId(40)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_PECOn([In] int pVal);
         [SpecialName]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(41)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double get_PECArcSecondsPerTick();
         [DispId(42)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_PECRatio();
         [DispId(42)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_PECRatio([In] int pVal);
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(43)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [SpecialName]
@@ -323,7 +323,7 @@ namespace THESKYXADAPTORLib {
         /// and a string result comes back.
         /// </summary>
         [return: MarshalAs(UnmanagedType.BStr)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(44)]
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
