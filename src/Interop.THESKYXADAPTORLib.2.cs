@@ -13,17 +13,13 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			// Starts as null, and FindConnectionPoint either fills it or fails, so the cast below
-			// never sees a stale value.
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// The Guid(byte[]) constructor needs exactly 16 bytes and reads the first three fields
 			// little-endian, so this array does not read left to right like the braced string form
 			// of the same IID. Each provider must keep the IID of its own event interface here.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 7, 87, 48, 40, 74, 65, 109, 68, 141, 72, 140, 237, 182, 129, 15, 198 });
-			// Through this interop signature a failing lookup surfaces as an exception, so the
-			// fields below stay unset and nothing can be attached.
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			// Through this interop signature a failing lookup surfaces as an exception, so neither
+			// field is set and nothing can be attached.
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			// The helper list is created only here, together with the connection point, so it
 			// stays null until Init has run.
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -77,12 +73,10 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Must stay the IID of this provider's own event interface. A wrong value makes the
 			// lookup below fail or attach to another event set.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 226, 216, 217, 211, 168, 108, 160, 65, 133, 250, 185, 49, 56, 82, 240, 27 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -122,12 +116,10 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// The array must stay exactly 16 bytes, or the Guid constructor throws
 			// ArgumentException.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 90, 78, 17, 32, 7, 120, 53, 66, 146, 167, 158, 252, 193, 9, 217, 1 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -165,12 +157,10 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Must match the IID of this provider's own event interface. Each provider here has
 			// its own distinct bytes.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 155, 37, 59, 253, 113, 80, 210, 67, 152, 39, 237, 254, 42, 83, 124, 117 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -205,12 +195,10 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Must stay the IID of this provider's own event interface. Copying another provider's
 			// bytes would bind these handlers to the wrong event set.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 19, 11, 105, 40, 190, 162, 235, 74, 177, 202, 202, 42, 161, 187, 195, 255 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -246,12 +234,10 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// The bytes are read with the first three fields little-endian, so they do not line up
 			// with the string form of the IID.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 244, 50, 103, 164, 165, 250, 54, 74, 138, 115, 153, 9, 66, 100, 128, 78 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -286,12 +272,10 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Must stay the IID of this provider's own event interface. A failed lookup throws
 			// from FindConnectionPoint.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 188, 165, 169, 203, 45, 211, 201, 77, 135, 154, 27, 80, 231, 253, 204, 25 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -327,11 +311,9 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Must stay exactly 16 bytes, and must be this provider's own IID.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 16, 112, 161, 122, 202, 47, 140, 72, 160, 233, 70, 105, 244, 227, 110, 204 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -367,11 +349,9 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Must stay the IID of this provider's own event interface, exactly 16 bytes.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 172, 211, 78, 175, 79, 199, 102, 65, 172, 160, 30, 53, 60, 125, 239, 211 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -406,11 +386,9 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Must stay the IID of this provider's own event interface, exactly 16 bytes.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 245, 129, 16, 6, 19, 172, 106, 71, 179, 223, 100, 129, 15, 58, 213, 76 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -446,11 +424,9 @@ namespace THESKYXADAPTORLib
 		/// </summary>
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 			// Must stay the IID of this provider's own event interface, exactly 16 bytes.
 			global::System.Guid iid = new global::System.Guid(new byte[] { 30, 196, 186, 68, 176, 86, 71, 73, 162, 193, 61, 109, 54, 82, 158, 7 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
