@@ -1,8 +1,8 @@
 namespace THESKYXADAPTORLib
 {
     /// <summary>
-    /// This class declares no ComSourceInterfaces, unlike the other classes here, so no events can
-    /// be subscribed through it.
+    /// Like ImageLink36Class and RASServerApp6Class, this class declares no ComSourceInterfaces, so
+    /// no events can be subscribed through it.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
