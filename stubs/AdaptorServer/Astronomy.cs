@@ -28,6 +28,11 @@ namespace AdaptorServer {
             return JulianDate(utc.Year, utc.Month, utc.Day, utc.Hour, utc.Minute, utc.Second + utc.Millisecond / 1000.0);
         }
 
+        /// <summary>The Julian date of the midnight that begins the local date, in a time zone, of a moment.</summary>
+        internal static double LocalMidnight(double julianDate, double timeZone) {
+            return Math.Floor(julianDate + timeZone / 24 - 0.5) + 0.5 - timeZone / 24;
+        }
+
         /// <summary>Calendar date of a Julian date: year, month, day, hour, minute, second.</summary>
         internal static double[] Calendar(double julianDate) {
             double z = Math.Floor(julianDate + 0.5);

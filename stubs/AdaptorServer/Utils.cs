@@ -148,7 +148,7 @@ namespace AdaptorServer {
             if (Math.Abs(cosH) > 1) {
                 throw Server.Fail(cosH > 1 ? "The object never rises here." : "The object never sets here.");
             }
-            double localMidnight = Math.Floor(live.JulianDate + live.TimeZone / 24 - 0.5) + 0.5 - live.TimeZone / 24;
+            double localMidnight = Astronomy.LocalMidnight(live.JulianDate, live.TimeZone);
             double lstAtMidnight = Astronomy.Normalize(Astronomy.SiderealTime(localMidnight) + live.Longitude / 15, 24);
             double transit = RA - lstAtMidnight, semiArc = Math.Acos(cosH) * 180 / Math.PI / 15;
             return new[] { transit - semiArc, transit, transit + semiArc }.Select(t => Astronomy.Normalize(t, 24) / SiderealRate).ToArray();
@@ -346,8 +346,7 @@ namespace AdaptorServer {
 
         /// <summary>The Julian date of today, in the given zone, at the given local time.</summary>
         public double GetThisDayJDAt(double dHours, double dTimeZone) {
-            double localDay = Math.Floor(Server.Live.JulianDate + dTimeZone / 24 - 0.5) + 0.5;
-            return localDay + (dHours - dTimeZone) / 24;
+            return Astronomy.LocalMidnight(Server.Live.JulianDate, dTimeZone) + dHours / 24;
         }
 
         public string get_ChartFileName() {
