@@ -6,7 +6,7 @@ namespace AdaptorServer {
 
     internal static class Astronomy {
         const double J2000 = 2451545.0;
-        const double Rad = Math.PI / 180;
+        internal const double Rad = Math.PI / 180;
 
         internal static double Normalize(double value, double period) {
             value %= period;

@@ -217,14 +217,14 @@ namespace AdaptorServer {
         /// </summary>
         internal double[] ToChartXY(double ra, double dec) {
             double[] plane = Astronomy.Project(ra, dec, ViewRa, ViewDec);
-            double r = ViewRotation * Math.PI / 180, scale = Width / ViewFov;
+            double r = ViewRotation * Astronomy.Rad, scale = Width / ViewFov;
             double east = plane[0] * Math.Cos(r) - plane[1] * Math.Sin(r);
             double north = plane[0] * Math.Sin(r) + plane[1] * Math.Cos(r);
             return new[] { Width / 2.0 - east * scale, Height / 2.0 - north * scale, plane[2] };
         }
 
         internal double[] FromChartXY(double x, double y) {
-            double r = ViewRotation * Math.PI / 180, scale = Width / ViewFov;
+            double r = ViewRotation * Astronomy.Rad, scale = Width / ViewFov;
             double east = (Width / 2.0 - x) / scale, north = (Height / 2.0 - y) / scale;
             return Astronomy.Unproject(east * Math.Cos(r) + north * Math.Sin(r), north * Math.Cos(r) - east * Math.Sin(r), ViewRa, ViewDec);
         }

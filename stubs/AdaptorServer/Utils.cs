@@ -143,14 +143,14 @@ namespace AdaptorServer {
         /// </summary>
         public object ComputeRiseTransitSetTimes(double RA, double Dec) {
             State live = Server.Live;
-            double phi = live.Latitude * Math.PI / 180, delta = Dec * Math.PI / 180;
-            double cosH = (Math.Sin(-0.5667 * Math.PI / 180) - Math.Sin(phi) * Math.Sin(delta)) / (Math.Cos(phi) * Math.Cos(delta));
+            double phi = live.Latitude * Astronomy.Rad, delta = Dec * Astronomy.Rad;
+            double cosH = (Math.Sin(-0.5667 * Astronomy.Rad) - Math.Sin(phi) * Math.Sin(delta)) / (Math.Cos(phi) * Math.Cos(delta));
             if (Math.Abs(cosH) > 1) {
                 throw Server.Fail(cosH > 1 ? "The object never rises here." : "The object never sets here.");
             }
             double localMidnight = Astronomy.LocalMidnight(live.JulianDate, live.TimeZone);
             double lstAtMidnight = Astronomy.Normalize(Astronomy.SiderealTime(localMidnight) + live.Longitude / 15, 24);
-            double transit = RA - lstAtMidnight, semiArc = Math.Acos(cosH) * 180 / Math.PI / 15;
+            double transit = RA - lstAtMidnight, semiArc = Math.Acos(cosH) / Astronomy.Rad / 15;
             return new[] { transit - semiArc, transit, transit + semiArc }.Select(t => Astronomy.Normalize(t, 24) / SiderealRate).ToArray();
         }
 
